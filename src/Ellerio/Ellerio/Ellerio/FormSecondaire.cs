@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Ellerio
+{
+    public partial class FormSecondaire : Form
+    {
+        public FormSecondaire()
+        {
+            InitializeComponent();
+        }
+    }
+}
