@@ -43,5 +43,96 @@ namespace Ellerio.Tests
             Assert.Equal(DateTime.Today.Day + "/" + DateTime.Today.Month + "/" + DateTime.Today.Year, Champ<ToolStripLabel>("Datetxt").Text);
             Assert.Same(Champ<TextBox>("txtrecherche"), form.ActiveControl);
         }
+
+        [Theory]
+        [InlineData("Menu_Fichier_créerUnCompte", "http://collection.example/log/creermembre.php", "Creer un compte")]
+        [InlineData("Menu_Fichier_connexion", "http://collection.example/log/connexion.php", "Connexion")]
+        [InlineData("Menu_Fichier_déconnexion", "http://collection.example/log/deconnexion.php", "Déconnexion")]
+        [InlineData("Menu_accueil", "http://collection.example/log/accueil.php?version=v1.1b", "Accueil")]
+        [InlineData("Menu_importer", "http://collection.example/log/exporter.php", "Exporter des capsules")]
+        [InlineData("menu_macollection_consulter", "http://collection.example/log/mescapsules.php", "Ma collection virtuelle")]
+        [InlineData("menu_macollection_administrer", "http://collection.example/log/mescapsules.php?admin=true", "Gérer sa collection virtuelle")]
+        [InlineData("Menu_bibliothèqueWeb", "http://collection.example/log/galerietrie.php", "Bibliothèque web")]
+        [InlineData("Menu_listeNoire", "http://collection.example/log/listenoire.php", "Liste noire des capsules")]
+        [InlineData("Menu_laCollection", "http://collection.example", "Tout savoir sur la placomusophilie")]
+        [InlineData("Menu_forum", "http://forum.example", "Le forum pour les placomusophiles")]
+        public void Chaque_menu_ouvre_sa_page_et_la_nomme(string item, string url, string libelle)
+        {
+            Cliquer(item);
+            Assert.Equal(new[] { accueil, new Uri(url) }, pages);
+            Assert.Equal(libelle, Etat);
+        }
+
+        [Fact]
+        public void La_recherche_part_de_la_loupe_ou_de_la_sortie_de_la_zone()
+        {
+            Champ<TextBox>("txtrecherche").Text = "muselet rosé";
+            Champ<Button>("btnrecherche").PerformClick();
+            Assert.Equal(new Uri("http://collection.example/log/recherche.php?recherche=muselet rosé"), pages[1]);
+            Assert.Equal("Recherche", Etat);
+
+            Champ<TextBox>("txtrecherche").Text = "plaque";
+            Champ<TextBox>("txtrecherche").Focus();
+            Champ<Button>("btnrecherche").Focus();
+            Assert.Equal(new Uri("http://collection.example/log/recherche.php?recherche=plaque"), pages[2]);
+        }
+
+        [Fact]
+        public void Le_texte_d_invite_de_la_recherche_n_ouvre_rien()
+        {
+            Champ<Button>("btnrecherche").PerformClick();
+            Champ<Button>("btnrecherche").Focus();
+            Assert.Equal(new[] { accueil }, pages);
+        }
+
+        [Fact]
+        public void Actualiser_recharge_la_page_courante_et_garde_son_nom()
+        {
+            Cliquer("Menu_listeNoire");
+            Cliquer("Menu_actualiser");
+            Uri listeNoire = new Uri("http://collection.example/log/listenoire.php");
+            Assert.Equal(new[] { accueil, listeNoire, listeNoire }, pages);
+            Assert.Equal("Liste noire des capsules", Etat);
+        }
+
+        [Fact]
+        public void Precedent_et_suivant_parcourent_les_pages_vues()
+        {
+            Cliquer("Menu_listeNoire");
+            Cliquer("Menu_forum");
+            Cliquer("Menu_precedant");
+            Cliquer("Menu_precedant");
+            Cliquer("Menu_suivant");
+            Uri listeNoire = new Uri("http://collection.example/log/listenoire.php");
+            Uri forum = new Uri("http://forum.example");
+            Assert.Equal(new[] { accueil, listeNoire, forum, listeNoire, accueil, listeNoire }, pages);
+        }
+
+        [Fact]
+        public void Credit_ouvre_la_fenetre_secondaire_possedee_par_la_principale()
+        {
+            Cliquer("créditToolStripMenuItem");
+            Assert.IsType<FormSecondaire>(Assert.Single(form.OwnedForms));
+        }
+
+        [Fact]
+        public void Reduire_cache_la_fenetre_et_agrandir_la_montre()
+        {
+            Cliquer("CMreduire");
+            Assert.False(form.Visible);
+            Cliquer("CMagrandir");
+            Assert.True(form.Visible);
+        }
+
+        [Theory]
+        [InlineData("CMfermer")]
+        [InlineData("Menu_Fichier_fermer")]
+        public void Fermer_ferme_la_fenetre(string item)
+        {
+            bool fermee = false;
+            form.FormClosed += (sender, e) => fermee = true;
+            Cliquer(item);
+            Assert.True(fermee);
+        }
     }
 }

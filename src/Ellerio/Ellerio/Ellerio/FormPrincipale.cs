@@ -65,7 +65,7 @@ namespace Ellerio
         private void menu_macollection_administrer_Click(object sender, EventArgs e)
         {
             WB.Navigate("http://collection.example/log/mescapsules.php?admin=true");
-            chargement(4);
+            chargement(3);
         }
    
         private void Menu_bibliothèqueWeb_Click(object sender, EventArgs e)
