@@ -45,8 +45,8 @@ namespace Ellerio.Tests
         }
 
         [Theory]
-        [InlineData("Menu_Fichier_créerUnCompte", "http://collection.example/log/creermembre.php", "Creer un compte")]
-        [InlineData("Menu_Fichier_connexion", "http://collection.example/log/connexion.php", "Connexion")]
+        [InlineData("Menu_Fichier_créerUnCompte", "https://collection.example/log/creermembre.php", "Creer un compte")]
+        [InlineData("Menu_Fichier_connexion", "https://collection.example/log/connexion.php", "Connexion")]
         [InlineData("Menu_Fichier_déconnexion", "http://collection.example/log/deconnexion.php", "Déconnexion")]
         [InlineData("Menu_accueil", "http://collection.example/log/accueil.php?version=v1.1b", "Accueil")]
         [InlineData("Menu_importer", "http://collection.example/log/exporter.php", "Exporter des capsules")]

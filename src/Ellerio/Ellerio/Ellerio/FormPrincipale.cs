@@ -22,13 +22,13 @@ namespace Ellerio
         }
         private void Menu_Fichier_créerUnCompte_Click(object sender, EventArgs e)
         {
-            WB.Navigate("http://collection.example/log/creermembre.php");
+            WB.Navigate("https://collection.example/log/creermembre.php");
             chargement(9);
         }
 
         private void Menu_Fichier_connexion_Click(object sender, EventArgs e)
         {
-            WB.Navigate("http://collection.example/log/connexion.php");
+            WB.Navigate("https://collection.example/log/connexion.php");
             chargement(10);
         }
 
