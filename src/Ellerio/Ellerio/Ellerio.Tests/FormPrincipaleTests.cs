@@ -66,14 +66,21 @@ namespace Ellerio.Tests
         [Fact]
         public void La_recherche_part_de_la_loupe_ou_de_la_sortie_de_la_zone()
         {
-            Champ<TextBox>("txtrecherche").Text = "muselet rosé";
+            TextBox zone = Champ<TextBox>("txtrecherche");
+            zone.Text = "muselet rosé";
+            zone.Modified = true;
+            Champ<Button>("btnrecherche").Focus();
             Champ<Button>("btnrecherche").PerformClick();
-            Assert.Equal(new Uri("http://collection.example/log/recherche.php?recherche=muselet rosé"), pages[1]);
+            Assert.Equal(new[] { accueil, new Uri("http://collection.example/log/recherche.php?recherche=muselet rosé") }, pages);
             Assert.Equal("Recherche", Etat);
 
-            Champ<TextBox>("txtrecherche").Text = "plaque";
-            Champ<TextBox>("txtrecherche").Focus();
-            Champ<Button>("btnrecherche").Focus();
+            zone.Focus();
+            Champ<WebBrowser>("WB").Focus();
+            zone.Text = "plaque";
+            zone.Modified = true;
+            zone.Focus();
+            Champ<WebBrowser>("WB").Focus();
+            Assert.Equal(3, pages.Count);
             Assert.Equal(new Uri("http://collection.example/log/recherche.php?recherche=plaque"), pages[2]);
         }
 

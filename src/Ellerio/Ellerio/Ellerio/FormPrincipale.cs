@@ -126,6 +126,7 @@ namespace Ellerio
         {
             if (txtrecherche.Text != "Recherche...")
             {
+                txtrecherche.Modified = false;
                 WB.Navigate("http://collection.example/log/recherche.php?recherche=" + txtrecherche.Text);
                 chargement(12);
             }
@@ -133,8 +134,9 @@ namespace Ellerio
 
         private void txtrecherche_Validated(object sender, EventArgs e)
         {
-            if (txtrecherche.Text != "Recherche...")
+            if (txtrecherche.Text != "Recherche..." && txtrecherche.Modified && ActiveControl != btnrecherche)
             {
+                txtrecherche.Modified = false;
                 WB.Navigate("http://collection.example/log/recherche.php?recherche=" + txtrecherche.Text);
                 chargement(12);
             }
