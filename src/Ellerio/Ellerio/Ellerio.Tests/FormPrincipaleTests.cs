@@ -67,11 +67,11 @@ namespace Ellerio.Tests
         public void La_recherche_part_de_la_loupe_ou_de_la_sortie_de_la_zone()
         {
             TextBox zone = Champ<TextBox>("txtrecherche");
-            zone.Text = "muselet rosé";
+            zone.Text = "Moët & Chandon";
             zone.Modified = true;
             Champ<Button>("btnrecherche").Focus();
             Champ<Button>("btnrecherche").PerformClick();
-            Assert.Equal(new[] { accueil, new Uri("http://collection.example/log/recherche.php?recherche=muselet rosé") }, pages);
+            Assert.Equal(new[] { accueil, new Uri("http://collection.example/log/recherche.php?recherche=Mo%C3%ABt%20%26%20Chandon") }, pages);
             Assert.Equal("Recherche", Etat);
 
             zone.Focus();

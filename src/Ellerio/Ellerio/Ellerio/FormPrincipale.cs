@@ -127,7 +127,7 @@ namespace Ellerio
             if (txtrecherche.Text != "Recherche...")
             {
                 txtrecherche.Modified = false;
-                WB.Navigate("http://collection.example/log/recherche.php?recherche=" + txtrecherche.Text);
+                WB.Navigate("http://collection.example/log/recherche.php?recherche=" + Uri.EscapeDataString(txtrecherche.Text));
                 chargement(12);
             }
         }
@@ -137,7 +137,7 @@ namespace Ellerio
             if (txtrecherche.Text != "Recherche..." && txtrecherche.Modified && ActiveControl != btnrecherche)
             {
                 txtrecherche.Modified = false;
-                WB.Navigate("http://collection.example/log/recherche.php?recherche=" + txtrecherche.Text);
+                WB.Navigate("http://collection.example/log/recherche.php?recherche=" + Uri.EscapeDataString(txtrecherche.Text));
                 chargement(12);
             }
         }
